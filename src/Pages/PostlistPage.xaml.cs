@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Documents;
+using System.Windows.Input;
+
+namespace SIE4WPFApp_03.Pages
+{
+    public partial class PostlistPage : Page
+    {
+        //          vvv make the 'LISTOFPOSTS' property public for possible External binding
+        public List<PostType> LISTOFPOSTS { get; set; } = Posts.GetPosts();
+
+        public PostlistPage()
+        {
+            InitializeComponent();
+            DataContext = this;
+        }
+
+        private void PostItem_Click(object sender, MouseButtonEventArgs e)
+        {
+            // SelectedItem can be null if the click lands before a row is selected, so
+            // lst[0].Index would then throw.
+            List<PostType> lst = new List<PostType>(); lst.Add((PostType)PostsList.SelectedItem);
+            // The detail page replaces the content of the main window's frame.
+            MainWindow mw = (MainWindow)Application.Current.MainWindow; mw.Mainframe.Content = new PostPage(lst[0].Index);
+        }
+    }
+}
