@@ -21,8 +21,11 @@ namespace SIE4WPFApp_03.Pages
 
         private void PostItem_Click(object sender, MouseButtonEventArgs e)
         {
-            // SelectedItem can be null if the click lands before a row is selected, so
-            // lst[0].Index would then throw.
+            // SelectedItem is null if the click lands before a row is selected, so nothing opens.
+            if (PostsList.SelectedItem == null)
+            {
+                return;
+            }
             List<PostType> lst = new List<PostType>(); lst.Add((PostType)PostsList.SelectedItem);
             // The detail page replaces the content of the main window's frame.
             MainWindow mw = (MainWindow)Application.Current.MainWindow; mw.Mainframe.Content = new PostPage(lst[0].Index);
