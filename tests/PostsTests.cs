@@ -1,4 +1,3 @@
-using System.Linq;
 using Xunit;
 
 namespace SIE4WPFApp_03.Tests
