@@ -58,7 +58,7 @@ namespace SIE4WPFApp_03 {
             PostType tempPost = new PostType();
             // Identification records 1 to 16 come first. Those that are required (FLAGGA, PROGRAM,
             // FORMAT, GEN, FNAMN, RAR) are required in 1, 2, 3, 4I and 4E and forbidden nowhere.
-            tempPost.Index = ((uint)(1));
+            tempPost.Index = 1;
             tempPost.Key = "#FLAGGA";
             tempPost.Name = "FLAGGA";
             tempPost.Type = "Identifikationspost";
@@ -80,7 +80,7 @@ namespace SIE4WPFApp_03 {
             tempPost.MustNOTBeInFiletype_5 = false;
             postList.Add(tempPost);
             tempPost = new PostType();
-            tempPost.Index = ((uint)(2));
+            tempPost.Index = 2;
             tempPost.Key = "#PROGRAM";
             tempPost.Name = "PROGRAM";
             tempPost.Type = "Identifikationspost";
@@ -102,7 +102,7 @@ namespace SIE4WPFApp_03 {
             tempPost.MustNOTBeInFiletype_5 = false;
             postList.Add(tempPost);
             tempPost = new PostType();
-            tempPost.Index = ((uint)(3));
+            tempPost.Index = 3;
             tempPost.Key = "#FORMAT";
             tempPost.Name = "FORMAT";
             tempPost.Type = "Identifikationspost";
@@ -124,7 +124,7 @@ namespace SIE4WPFApp_03 {
             tempPost.MustNOTBeInFiletype_5 = false;
             postList.Add(tempPost);
             tempPost = new PostType();
-            tempPost.Index = ((uint)(4));
+            tempPost.Index = 4;
             tempPost.Key = "#GEN";
             tempPost.Name = "GEN";
             tempPost.Type = "Identifikationspost";
@@ -148,7 +148,7 @@ namespace SIE4WPFApp_03 {
             // SIETYP is the one identification record required in 2, 3, 4I and 4E but optional in
             // type 1.
             tempPost = new PostType();
-            tempPost.Index = ((uint)(5));
+            tempPost.Index = 5;
             tempPost.Key = "#SIETYP";
             tempPost.Name = "SIETYP";
             tempPost.Type = "Identifikationspost";
@@ -172,7 +172,7 @@ namespace SIE4WPFApp_03 {
             // Entries whose Comment reads "Fri för alla filtyper." have every MustBe and MustNOT
             // flag false and an empty Restriction. They are optional in every file type.
             tempPost = new PostType();
-            tempPost.Index = ((uint)(6));
+            tempPost.Index = 6;
             tempPost.Key = "#PROSA";
             tempPost.Name = "PROSA";
             tempPost.Type = "Identifikationspost";
@@ -194,7 +194,7 @@ namespace SIE4WPFApp_03 {
             tempPost.MustNOTBeInFiletype_5 = false;
             postList.Add(tempPost);
             tempPost = new PostType();
-            tempPost.Index = ((uint)(7));
+            tempPost.Index = 7;
             tempPost.Key = "#FNR";
             tempPost.Name = "FNR";
             tempPost.Type = "Identifikationspost";
@@ -216,7 +216,7 @@ namespace SIE4WPFApp_03 {
             tempPost.MustNOTBeInFiletype_5 = false;
             postList.Add(tempPost);
             tempPost = new PostType();
-            tempPost.Index = ((uint)(8));
+            tempPost.Index = 8;
             tempPost.Key = "#ORGNR";
             tempPost.Name = "ORGNR";
             tempPost.Type = "Identifikationspost";
@@ -238,7 +238,7 @@ namespace SIE4WPFApp_03 {
             tempPost.MustNOTBeInFiletype_5 = false;
             postList.Add(tempPost);
             tempPost = new PostType();
-            tempPost.Index = ((uint)(9));
+            tempPost.Index = 9;
             tempPost.Key = "#BKOD";
             tempPost.Name = "BKOD";
             tempPost.Type = "Identifikationspost";
@@ -260,7 +260,7 @@ namespace SIE4WPFApp_03 {
             tempPost.MustNOTBeInFiletype_5 = false;
             postList.Add(tempPost);
             tempPost = new PostType();
-            tempPost.Index = ((uint)(10));
+            tempPost.Index = 10;
             tempPost.Key = "#ADRESS";
             tempPost.Name = "ADRESS";
             tempPost.Type = "Identifikationspost";
@@ -282,7 +282,7 @@ namespace SIE4WPFApp_03 {
             tempPost.MustNOTBeInFiletype_5 = false;
             postList.Add(tempPost);
             tempPost = new PostType();
-            tempPost.Index = ((uint)(11));
+            tempPost.Index = 11;
             tempPost.Key = "#FNAMN";
             tempPost.Name = "FNAMN";
             tempPost.Type = "Identifikationspost";
@@ -308,7 +308,7 @@ namespace SIE4WPFApp_03 {
             // previous year when none exists. The flags only express presence, not how many
             // records there are.
             tempPost = new PostType();
-            tempPost.Index = ((uint)(12));
+            tempPost.Index = 12;
             tempPost.Key = "#RAR";
             tempPost.Name = "RAR";
             tempPost.Type = "Identifikationspost";
@@ -330,7 +330,7 @@ namespace SIE4WPFApp_03 {
             tempPost.MustNOTBeInFiletype_5 = false;
             postList.Add(tempPost);
             tempPost = new PostType();
-            tempPost.Index = ((uint)(13));
+            tempPost.Index = 13;
             tempPost.Key = "#TAXAR";
             tempPost.Name = "TAXAR";
             tempPost.Type = "Identifikationspost";
@@ -354,7 +354,7 @@ namespace SIE4WPFApp_03 {
             // OMFATTN is required in 2 and 3, forbidden in 1 and 4I, and optional in 4E, where
             // both flags are false, matching "Fri för filtyp 4E".
             tempPost = new PostType();
-            tempPost.Index = ((uint)(14));
+            tempPost.Index = 14;
             tempPost.Key = "#OMFATTN";
             tempPost.Name = "OMFATTN";
             tempPost.Type = "Identifikationspost";
@@ -376,7 +376,7 @@ namespace SIE4WPFApp_03 {
             tempPost.MustNOTBeInFiletype_5 = false;
             postList.Add(tempPost);
             tempPost = new PostType();
-            tempPost.Index = ((uint)(15));
+            tempPost.Index = 15;
             tempPost.Key = "#KPTYP";
             tempPost.Name = "KPTYP";
             tempPost.Type = "Identifikationspost";
@@ -398,7 +398,7 @@ namespace SIE4WPFApp_03 {
             tempPost.MustNOTBeInFiletype_5 = false;
             postList.Add(tempPost);
             tempPost = new PostType();
-            tempPost.Index = ((uint)(16));
+            tempPost.Index = 16;
             tempPost.Key = "#VALUTA";
             tempPost.Name = "VALUTA";
             tempPost.Type = "Identifikationspost";
@@ -422,7 +422,7 @@ namespace SIE4WPFApp_03 {
             // KONTO is required in 1, 2, 3 and 4E but only optional in 4I. Both 4I flags are
             // false, matching "Fri för filtyp 4I".
             tempPost = new PostType();
-            tempPost.Index = ((uint)(17));
+            tempPost.Index = 17;
             tempPost.Key = "#KONTO";
             tempPost.Name = "KONTO";
             tempPost.Type = "Kontoplansuppgift";
@@ -444,7 +444,7 @@ namespace SIE4WPFApp_03 {
             tempPost.MustNOTBeInFiletype_5 = false;
             postList.Add(tempPost);
             tempPost = new PostType();
-            tempPost.Index = ((uint)(18));
+            tempPost.Index = 18;
             tempPost.Key = "#KTYP";
             tempPost.Name = "KTYP";
             tempPost.Type = "Kontoplansuppgift";
@@ -466,7 +466,7 @@ namespace SIE4WPFApp_03 {
             tempPost.MustNOTBeInFiletype_5 = false;
             postList.Add(tempPost);
             tempPost = new PostType();
-            tempPost.Index = ((uint)(19));
+            tempPost.Index = 19;
             tempPost.Key = "#ENHET";
             tempPost.Name = "ENHET";
             tempPost.Type = "Kontoplansuppgift";
@@ -491,7 +491,7 @@ namespace SIE4WPFApp_03 {
             // 4E. For type 3 both flags are false because the Comment allows leaving dimensions
             // undeclared when the standard dimension is used.
             tempPost = new PostType();
-            tempPost.Index = ((uint)(20));
+            tempPost.Index = 20;
             tempPost.Key = "#DIM";
             tempPost.Name = "DIM";
             tempPost.Type = "Kontoplansuppgift";
@@ -513,7 +513,7 @@ namespace SIE4WPFApp_03 {
             tempPost.MustNOTBeInFiletype_5 = false;
             postList.Add(tempPost);
             tempPost = new PostType();
-            tempPost.Index = ((uint)(21));
+            tempPost.Index = 21;
             tempPost.Key = "#UNDERDIM";
             tempPost.Name = "UNDERDIM";
             tempPost.Type = "Kontoplansuppgift";
@@ -535,7 +535,7 @@ namespace SIE4WPFApp_03 {
             tempPost.MustNOTBeInFiletype_5 = false;
             postList.Add(tempPost);
             tempPost = new PostType();
-            tempPost.Index = ((uint)(22));
+            tempPost.Index = 22;
             tempPost.Key = "#OBJEKT";
             tempPost.Name = "OBJEKT";
             tempPost.Type = "Kontoplansuppgift";
@@ -559,7 +559,7 @@ namespace SIE4WPFApp_03 {
             // Balance records IB, UB and RES are required in 1, 2, 3 and 4E and forbidden in 4I.
             // As with RAR, the per-year requirement in Restriction is not captured by the flags.
             tempPost = new PostType();
-            tempPost.Index = ((uint)(23));
+            tempPost.Index = 23;
             tempPost.Key = "#IB";
             tempPost.Name = "IB";
             tempPost.Type = "Saldopost/Verifikationspost";
@@ -581,7 +581,7 @@ namespace SIE4WPFApp_03 {
             tempPost.MustNOTBeInFiletype_5 = false;
             postList.Add(tempPost);
             tempPost = new PostType();
-            tempPost.Index = ((uint)(24));
+            tempPost.Index = 24;
             tempPost.Key = "#UB";
             tempPost.Name = "UB";
             tempPost.Type = "Saldopost/Verifikationspost";
@@ -605,7 +605,7 @@ namespace SIE4WPFApp_03 {
             // OIB and OUB are required only in type 3 and forbidden in 1, 2 and 4I. Their 4E flags
             // are both false, so they are optional there.
             tempPost = new PostType();
-            tempPost.Index = ((uint)(25));
+            tempPost.Index = 25;
             tempPost.Key = "#OIB";
             tempPost.Name = "OIB";
             tempPost.Type = "Saldopost/Verifikationspost";
@@ -627,7 +627,7 @@ namespace SIE4WPFApp_03 {
             tempPost.MustNOTBeInFiletype_5 = false;
             postList.Add(tempPost);
             tempPost = new PostType();
-            tempPost.Index = ((uint)(26));
+            tempPost.Index = 26;
             tempPost.Key = "#OUB";
             tempPost.Name = "OUB";
             tempPost.Type = "Saldopost/Verifikationspost";
@@ -649,7 +649,7 @@ namespace SIE4WPFApp_03 {
             tempPost.MustNOTBeInFiletype_5 = false;
             postList.Add(tempPost);
             tempPost = new PostType();
-            tempPost.Index = ((uint)(27));
+            tempPost.Index = 27;
             tempPost.Key = "#RES";
             tempPost.Name = "RES";
             tempPost.Type = "Saldopost/Verifikationspost";
@@ -673,7 +673,7 @@ namespace SIE4WPFApp_03 {
             // PSALDO and PBUDGET follow the same pattern as OMFATTN: required in 2 and 3,
             // forbidden in 1 and 4I, and optional in 4E.
             tempPost = new PostType();
-            tempPost.Index = ((uint)(28));
+            tempPost.Index = 28;
             tempPost.Key = "#PSALDO";
             tempPost.Name = "PSALDO";
             tempPost.Type = "Saldopost/Verifikationspost";
@@ -695,7 +695,7 @@ namespace SIE4WPFApp_03 {
             tempPost.MustNOTBeInFiletype_5 = false;
             postList.Add(tempPost);
             tempPost = new PostType();
-            tempPost.Index = ((uint)(29));
+            tempPost.Index = 29;
             tempPost.Key = "#PBUDGET";
             tempPost.Name = "PBUDGET";
             tempPost.Type = "Saldopost/Verifikationspost";
@@ -719,7 +719,7 @@ namespace SIE4WPFApp_03 {
             // VER, TRANS, RTRANS and BTRANS are forbidden in 1, 2 and 3 and required nowhere. In
             // 4I and 4E they are optional, so no file type ever demands them.
             tempPost = new PostType();
-            tempPost.Index = ((uint)(30));
+            tempPost.Index = 30;
             tempPost.Key = "#VER";
             tempPost.Name = "VER";
             tempPost.Type = "Saldopost/Verifikationspost";
@@ -741,7 +741,7 @@ namespace SIE4WPFApp_03 {
             tempPost.MustNOTBeInFiletype_5 = false;
             postList.Add(tempPost);
             tempPost = new PostType();
-            tempPost.Index = ((uint)(31));
+            tempPost.Index = 31;
             tempPost.Key = "#TRANS";
             tempPost.Name = "TRANS";
             tempPost.Type = "Saldopost/Verifikationspost";
@@ -763,7 +763,7 @@ namespace SIE4WPFApp_03 {
             tempPost.MustNOTBeInFiletype_5 = false;
             postList.Add(tempPost);
             tempPost = new PostType();
-            tempPost.Index = ((uint)(32));
+            tempPost.Index = 32;
             tempPost.Key = "#RTRANS";
             tempPost.Name = "RTRANS";
             tempPost.Type = "Saldopost/Verifikationspost";
@@ -785,7 +785,7 @@ namespace SIE4WPFApp_03 {
             tempPost.MustNOTBeInFiletype_5 = false;
             postList.Add(tempPost);
             tempPost = new PostType();
-            tempPost.Index = ((uint)(33));
+            tempPost.Index = 33;
             tempPost.Key = "#BTRANS";
             tempPost.Name = "BTRANS";
             tempPost.Type = "Saldopost/Verifikationspost";
@@ -810,7 +810,7 @@ namespace SIE4WPFApp_03 {
             // type appended after it takes Index 35 to keep indexes contiguous with list
             // positions.
             tempPost = new PostType();
-            tempPost.Index = ((uint)(34));
+            tempPost.Index = 34;
             tempPost.Key = "#KSUMMA";
             tempPost.Name = "KSUMMA";
             tempPost.Type = "Kontrollsummepost";
