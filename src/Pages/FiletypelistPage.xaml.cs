@@ -20,30 +20,29 @@ namespace SIE4WPFApp_03.Pages
             DataContext = this;
             // The combo box lists each file type once, labelled by name and description, and keeps
             // its Index for the lookup.
-            var tmp = FileTypesInfo.GetFiletypes();
-            List<ChoiseType> lst = new List<ChoiseType>();
-            foreach (var item in tmp)
+            List<ChoiseType> choices = new List<ChoiseType>();
+            foreach (var item in FileTypesInfo.GetFiletypes())
             {
-                var res = new ChoiseType();
-                res.Index = item.Index;
-                res.SelectionItem = item.Name + "    " + item.Description;
-                lst.Add(res);
+                var choice = new ChoiseType();
+                choice.Index = item.Index;
+                choice.SelectionItem = item.Name + "    " + item.Description;
+                choices.Add(choice);
             }
             // Set after InitializeComponent with no change notification, so the binding reads this
             // value only if it runs later.
-            CBOXCHOISES = lst;
+            CBOXCHOISES = choices;
         }
 
-        private void SatesCombobox_SelectedChanged(object sender, SelectionChangedEventArgs e)
+        private void FiletypeCombobox_SelectedChanged(object sender, SelectionChangedEventArgs e)
         {
             // SelectedItem is null when the selection is cleared, and there is then nothing to
             // look up.
-            if (SatesCombobox.SelectedItem != null)
+            if (FiletypeCombobox.SelectedItem != null)
             {
-                var zahl = (uint)((ChoiseType)SatesCombobox.SelectedItem).Index;
+                var index = ((ChoiseType)FiletypeCombobox.SelectedItem).Index;
                 // The list panel stays collapsed until a file type has been chosen.
                 MakeChoise.Visibility = Visibility.Visible;
-                FILETYPE = FileTypesInfo.GetOneFileTypeItemByIndex(zahl);
+                FILETYPE = FileTypesInfo.GetOneFileTypeItemByIndex(index);
                 ListviewFiletype.ItemsSource = FILETYPE;
             }
         }
