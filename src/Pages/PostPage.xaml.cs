@@ -30,8 +30,7 @@ namespace SIE4WPFApp_03.Pages
             // it only if binding has not yet been evaluated.
             POST = lst;
             // Display POST-NAME   Page-title
-            string tmp = lst.First().Name;
-            this.LabelName.Content = tmp;
+            this.LabelName.Content = lst.First().Name;
         }
 
         /// <summary>
@@ -45,8 +44,7 @@ namespace SIE4WPFApp_03.Pages
             List<PostType> lst = Posts.GetOnePostByName(thePostName);
             POST = lst;
             // Display POST-NAME   Page-title
-            string tmp = lst.First().Name;
-            this.LabelName.Content = tmp;
+            this.LabelName.Content = lst.First().Name;
         }
     }
 }

@@ -26,9 +26,9 @@ namespace SIE4WPFApp_03.Pages
             {
                 return;
             }
-            List<PostType> lst = new List<PostType>(); lst.Add((PostType)PostsList.SelectedItem);
+            PostType post = (PostType)PostsList.SelectedItem;
             // The detail page replaces the content of the main window's frame.
-            MainWindow mw = (MainWindow)Application.Current.MainWindow; mw.Mainframe.Content = new PostPage(lst[0].Index);
+            MainWindow mw = (MainWindow)Application.Current.MainWindow; mw.Mainframe.Content = new PostPage(post.Index);
         }
     }
 }

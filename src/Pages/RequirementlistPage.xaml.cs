@@ -26,9 +26,9 @@ namespace SIE4WPFApp_03.Pages
             {
                 return;
             }
-            List<PostType> lst = new List<PostType>(); lst.Add((PostType)RequirementList.SelectedItem);
+            PostType post = (PostType)RequirementList.SelectedItem;
             // Opens the detail page for the clicked row in the main window's frame.
-            MainWindow mw = (MainWindow)Application.Current.MainWindow; mw.Mainframe.Content = new PostPage(lst[0].Index);
+            MainWindow mw = (MainWindow)Application.Current.MainWindow; mw.Mainframe.Content = new PostPage(post.Index);
         }
 
     }
