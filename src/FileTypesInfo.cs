@@ -30,7 +30,7 @@ namespace SIE4WPFApp_03
         {
             var oneItem = GetFiletypes().Where(Item => Item.Index == index);
 
-            List<SIE4WPFApp_03.FileType> fileTypes = new List<FileType>();
+            List<FileType> fileTypes = new List<FileType>();
 
             fileTypes.AddRange(oneItem);
 
@@ -44,7 +44,7 @@ namespace SIE4WPFApp_03
         {
             var oneItem = GetFiletypes().Where(Item => Item.Key == key);
 
-            List<SIE4WPFApp_03.FileType> fileTypes = new List<FileType>();
+            List<FileType> fileTypes = new List<FileType>();
 
             fileTypes.AddRange(oneItem);
 
@@ -57,7 +57,7 @@ namespace SIE4WPFApp_03
         /// </summary>
         public static List<FileType> GetFiletypes()
         {
-            List<SIE4WPFApp_03.FileType> fileTypes = new List<FileType>();
+            List<FileType> fileTypes = new List<FileType>();
 
             fileTypes.Add(new FileType { Index = 1, Key = "#Type1", Name = "SIE filtyp 1", Filetype = "1", Description = "Export av bokslutssaldon", Info = "Innefattar posttyper som behövs för export av årssaldon till olika eftersystem.", Extension = ".SE" });
             fileTypes.Add(new FileType { Index = 2, Key = "#Type2", Name = "SIE filtyp 2", Filetype = "2", Description = "Export av periodsaldon", Info = "Innefattar posttyper som behövs för export av årssaldon (Filtyp 1) och poster för periodvisa saldon samt periodvisa budgetsaldon.", Extension = ".SE" });

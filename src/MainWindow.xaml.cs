@@ -21,27 +21,27 @@ namespace SIE4WPFApp_03
         private void GoHome_Click(object sender, RoutedEventArgs e)
         {
             // Each click creates a fresh page, so no state is kept from a previous visit.
-            Mainframe.Content = new SIE4WPFApp_03.Pages.MainPage();
+            Mainframe.Content = new MainPage();
         }
 
         private void GoToPostlistPage_Click(object sender, RoutedEventArgs e)
         {
-            Mainframe.Content = new SIE4WPFApp_03.Pages.PostlistPage();
+            Mainframe.Content = new PostlistPage();
         }
 
         private void GoToPostPage_Click(object sender, RoutedEventArgs e)
         {
-            Mainframe.Content = new SIE4WPFApp_03.Pages.PostPage();
+            Mainframe.Content = new PostPage();
         }
 
         private void GoToFiletypelistPage_Click(object sender, RoutedEventArgs e)
         {
-            Mainframe.Content = new SIE4WPFApp_03.Pages.FiletypelistPage();
+            Mainframe.Content = new FiletypelistPage();
         }
 
         private void GoToRequirementlistPage_Click(object sender, RoutedEventArgs e)
         {
-            Mainframe.Content = new SIE4WPFApp_03.Pages.RequirementlistPage();
+            Mainframe.Content = new RequirementlistPage();
         }
 
 
