@@ -24,9 +24,9 @@ namespace SIE4WPFApp_03 {
             var FilteredList = GetPosts().Where(Post => Post.Index == index);
             // Copying into a new List runs the deferred Where at once. The caller gets a list it
             // can change without touching the catalogue, which is rebuilt anyway.
-            List<PostType> q = new List<PostType>();
-            q.AddRange(FilteredList);
-            return q;
+            List<PostType> posts = new List<PostType>();
+            posts.AddRange(FilteredList);
+            return posts;
         }
         
         /// <summary>
@@ -37,9 +37,9 @@ namespace SIE4WPFApp_03 {
         /// </summary>
         public static List<PostType> GetOnePostByName(string name) {
             var FilteredList = GetPosts().Where(Post => Post.Name == name);
-            List<PostType> q = new List<PostType>();
-            q.AddRange(FilteredList);
-            return q;
+            List<PostType> posts = new List<PostType>();
+            posts.AddRange(FilteredList);
+            return posts;
         }
         
         /// <summary>
